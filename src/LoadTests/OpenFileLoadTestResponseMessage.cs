@@ -1,0 +1,27 @@
+using System.ServiceModel;
+using Vortal.CommonLibrary.SOA;
+
+namespace MDAUnitTests.Services.Contracts.LoadTests
+{
+    /**
+     * This is the response message class for the OpenFileLoadTest operation.
+     * This class extends the generated code in OpenFileLoadTestResponseMessageGenerated.
+     * This class is where assert code and created additional code should be done to 
+     * create the response message for the OpenFileLoadTest operation. 
+     * NOTE: This class will not be overwritten by further code generation executions.
+     */
+    [MessageContract]
+    public class OpenFileLoadTestResponseMessage : Generated.OpenFileLoadTestResponseMessageGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Public parameterless constructor; responses need no caller information.
+        /// </summary>
+        public OpenFileLoadTestResponseMessage() : base()
+        {
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,18 @@
+using Vortal.CommonLibrary.Serialization;
+using Vortal.CommonLibrary.SOA;
+using System;
+using System.Runtime.Serialization;
+
+namespace MDAUnitTests.Services.Contracts.ModelTests
+{
+	/// <summary>
+	/// This class represents the Min core entity CompositeEntityCreate's Data Contract, for the Create operation.
+	///
+	/// <para>Used to create new instances of CompositeEntity in the system.
+	/// </summary>
+	[Serializable()]
+	[DataContract( Name = "CompositeEntityCreate", Namespace = "http://www.vendor.example/mdaunittests/ModelTests" )]
+	public class CompositeEntityCreateDataContract : Generated.CompositeEntityCreateDataContractGenerated
+	{
+	}
+}

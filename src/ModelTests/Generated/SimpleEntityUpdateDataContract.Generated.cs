@@ -1,0 +1,316 @@
+namespace MDAUnitTests.Services.Contracts.ModelTests.Generated
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    #region DataContract - SimpleEntityUpdate
+    
+    
+    /// <summary>
+    /// Generated base for the update shape; it differs from create only by VersionNumber.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.example/mdaunittests/ModelTests")]
+    public class SimpleEntityUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        
+        /// <summary>
+        /// Round-trips unknown elements from newer contract versions; not part of binary
+        /// serialization.
+        /// </summary>
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+        private string _textAtt;
+        
+        private int _integerAtt;
+        
+        private decimal _decimalAtt;
+        
+        private bool _booleanAtt;
+        
+        private MDAUnitTests.Services.Contracts.ModelTests.SimpleEnumDataContract _enumAtt;
+        
+        private System.DateTime _dateAtt;
+        
+        private Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> _multiLangAtt;
+
+        /// <summary>
+        /// Child records to create or update along with this one, nested in the same message.
+        /// </summary>
+        private MDAUnitTests.Services.Contracts.ModelTests.SimpleEntityCUDListDataContract _simpleCompositionOne2Many;
+        
+        private long _id;
+        
+        private System.Nullable<long> _simpleEntitySimpleCompositionOne2ManyId;
+        
+        private System.Nullable<long> _compositeEntityCompositionZero2OneId;
+        
+        private System.Nullable<long> _compositeEntityCompositionZero2ManyId;
+        
+        private System.Nullable<long> _compositeEntityCompositionOne2OneId;
+        
+        private System.Nullable<long> _compositeEntityCompositionOne2ManyId;
+        
+        private System.Nullable<long> _indexEntitySimpleCompositionOne2ManyId;
+        
+        private string _defaultLanguage;
+        
+        /// <summary>
+        /// Only this shape of SimpleEntity carries a version number.
+        /// </summary>
+        private int _versionNumber;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string TextAtt
+        {
+            get
+            {
+                return this._textAtt;
+            }
+            set
+            {
+                this._textAtt = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int IntegerAtt
+        {
+            get
+            {
+                return this._integerAtt;
+            }
+            set
+            {
+                this._integerAtt = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public decimal DecimalAtt
+        {
+            get
+            {
+                return this._decimalAtt;
+            }
+            set
+            {
+                this._decimalAtt = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool BooleanAtt
+        {
+            get
+            {
+                return this._booleanAtt;
+            }
+            set
+            {
+                this._booleanAtt = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public MDAUnitTests.Services.Contracts.ModelTests.SimpleEnumDataContract EnumAtt
+        {
+            get
+            {
+                return this._enumAtt;
+            }
+            set
+            {
+                this._enumAtt = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.DateTime DateAtt
+        {
+            get
+            {
+                return this._dateAtt;
+            }
+            set
+            {
+                this._dateAtt = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> MultiLangAtt
+        {
+            get
+            {
+                return this._multiLangAtt;
+            }
+            set
+            {
+                this._multiLangAtt = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public MDAUnitTests.Services.Contracts.ModelTests.SimpleEntityCUDListDataContract SimpleCompositionOne2Many
+        {
+            get
+            {
+                return this._simpleCompositionOne2Many;
+            }
+            set
+            {
+                this._simpleCompositionOne2Many = value;
+            }
+        }
+        
+        /// <summary>
+        /// Required; identifies the record being updated.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+        
+        /// <summary>
+        /// Optional parent links; null leaves the link unset in the message.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<long> SimpleEntitySimpleCompositionOne2ManyId
+        {
+            get
+            {
+                return this._simpleEntitySimpleCompositionOne2ManyId;
+            }
+            set
+            {
+                this._simpleEntitySimpleCompositionOne2ManyId = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public System.Nullable<long> CompositeEntityCompositionZero2OneId
+        {
+            get
+            {
+                return this._compositeEntityCompositionZero2OneId;
+            }
+            set
+            {
+                this._compositeEntityCompositionZero2OneId = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public System.Nullable<long> CompositeEntityCompositionZero2ManyId
+        {
+            get
+            {
+                return this._compositeEntityCompositionZero2ManyId;
+            }
+            set
+            {
+                this._compositeEntityCompositionZero2ManyId = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public System.Nullable<long> CompositeEntityCompositionOne2OneId
+        {
+            get
+            {
+                return this._compositeEntityCompositionOne2OneId;
+            }
+            set
+            {
+                this._compositeEntityCompositionOne2OneId = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public System.Nullable<long> CompositeEntityCompositionOne2ManyId
+        {
+            get
+            {
+                return this._compositeEntityCompositionOne2ManyId;
+            }
+            set
+            {
+                this._compositeEntityCompositionOne2ManyId = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+        public System.Nullable<long> IndexEntitySimpleCompositionOne2ManyId
+        {
+            get
+            {
+                return this._indexEntitySimpleCompositionOne2ManyId;
+            }
+            set
+            {
+                this._indexEntitySimpleCompositionOne2ManyId = value;
+            }
+        }
+
+        /// <summary>
+        /// Required language for the record's text; no check is made here.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public string DefaultLanguage
+        {
+            get
+            {
+                return this._defaultLanguage;
+            }
+            set
+            {
+                this._defaultLanguage = value;
+            }
+        }
+
+        /// <summary>
+        /// Required, so a default of 0 is sent if the caller never copies the version read earlier.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int VersionNumber
+        {
+            get
+            {
+                return this._versionNumber;
+            }
+            set
+            {
+                this._versionNumber = value;
+            }
+        }
+        
+        /// <summary>
+        /// Set and read by the serializer for unknown elements; not meant for direct use.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+    #endregion
+}

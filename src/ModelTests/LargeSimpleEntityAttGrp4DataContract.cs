@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+
+using MDAUnitTests.Services.Contracts.ModelTests.Generated;
+
+namespace MDAUnitTests.Services.Contracts.ModelTests
+{
+	[Serializable()]
+	[DataContractAttribute(Namespace = "http://www.contracts.example/mdaunittests/ModelTests", Name = "LargeSimpleEntityAttGrp4")]
+	public partial class LargeSimpleEntityAttGrp4DataContract : LargeSimpleEntityAttGrp4DataContractGenerated
+	{
+
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace MDAUnitTests.Services.Contracts.Test
+{
+    namespace Generated
+    {
+        [MessageContract]
+        public partial class CUDHouseResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, IExtensibleDataObject
+		{
+			/// <summary>
+			/// Only created and updated records come back, as full records; deletes produce no
+			/// list.
+			/// </summary>
+			private Fenlalio.CommonLibrary.SOA.CustomListDataContract<MDAUnitTests.Services.Contracts.Test.HouseDataContract> _createdEntities;
+			private Fenlalio.CommonLibrary.SOA.CustomListDataContract<MDAUnitTests.Services.Contracts.Test.HouseDataContract> _updatedEntities;
+
+			[NonSerialized]
+			private ExtensionDataObject _extensionDataField;
+
+
+			/// <summary>
+			/// Body parts of the message contract; either list may be null.
+			/// </summary>
+			[MessageBodyMember]
+			public Fenlalio.CommonLibrary.SOA.CustomListDataContract<HouseDataContract> CreatedEntities { get {return this._createdEntities;} set {this._createdEntities = value;} }
+			[MessageBodyMember]
+			public Fenlalio.CommonLibrary.SOA.CustomListDataContract<HouseDataContract> UpdatedEntities { get {return this._updatedEntities;} set {this._updatedEntities = value;} }
+            /// <summary>
+            /// Not a body member, so it is never sent in the message.
+            /// </summary>
+            public ExtensionDataObject ExtensionData { get { return _extensionDataField; } set { _extensionDataField = value; } }
+        }
+    }
+
+	[MessageContract]
+    public partial class CUDHouseResponseMessage : Generated.CUDHouseResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,15 @@
+namespace MDAUnitTests.Services.Contracts.Test {
+    using Fenlalio.CommonLibrary.SOA;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using MDAUnitTests.Services.Contracts.DataTypes;
+    
+    
+    /// <summary>
+    ///Classe base.
+    ///</summary>
+    [System.Serializable]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CloneBaseEntityCreate", Namespace="http://www.alnedex.pt/mdaunittests/Test")]
+    public class CloneBaseEntityCreateDataContract : MDAUnitTests.Services.Contracts.Test.Generated.CloneBaseEntityCreateDataContractGenerated {
+    }
+}

@@ -1,0 +1,15 @@
+namespace MDAUnitTests.Services.Contracts.Test {
+    using Fenlalio.CommonLibrary.SOA;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using MDAUnitTests.Services.Contracts.DataTypes;
+    
+    
+    /// <summary>
+    ///Classe base.
+    ///</summary>
+    [System.Serializable]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CloneBaseEntity", Namespace="http://www.alnedex.pt/mdaunittests/Test")]
+    public class CloneBaseEntityDataContract : MDAUnitTests.Services.Contracts.Test.Generated.CloneBaseEntityDataContractGenerated {
+    }
+}

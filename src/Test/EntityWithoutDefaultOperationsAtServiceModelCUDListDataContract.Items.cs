@@ -1,0 +1,15 @@
+namespace MDAUnitTests.Services.Contracts.Test {
+    using System;
+    using System.Runtime.Serialization;
+    using Vortal.CommonLibrary.SOA;
+    using Vortal.CommonLibrary.Common;
+
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.maker.example/mdaunittests/Test")]
+    public partial class EntityWithoutDefaultOperationsAtServiceModelCUDListDataContract
+        : CUDListDataContract<EntityWithoutDefaultOperationsAtServiceModelCreateDataContract, EntityWithoutDefaultOperationsAtServiceModelUpdateDataContract> {
+
+    }
+
+}

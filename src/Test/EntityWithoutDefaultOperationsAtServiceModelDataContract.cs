@@ -1,0 +1,15 @@
+namespace MDAUnitTests.Services.Contracts.Test {
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using MDAUnitTests.Services.Contracts.Test.Generated;
+
+
+    [Serializable]
+    [DataContract(Name = "EntityWithoutDefaultOperationsAtServiceModel", Namespace = "http://www.maker.example/mdaunittests/Test")]
+    public partial class EntityWithoutDefaultOperationsAtServiceModelDataContract
+        : EntityWithoutDefaultOperationsAtServiceModelDataContractGenerated {
+
+    }
+
+}

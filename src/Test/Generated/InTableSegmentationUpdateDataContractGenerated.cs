@@ -1,0 +1,123 @@
+namespace MDAUnitTests.Services.Contracts.Test.Generated
+{
+
+    #region Referenced Namespaces
+
+    using System;
+    using Vortal.CommonLibrary.Exceptions;
+    using Vortal.CommonLibrary.Services.Contracts.EventArguments;
+    using Vortal.CommonLibrary.SOA;
+    using System.Runtime.Serialization;
+    #endregion
+    
+    /// <summary>
+    /// Update record for the segmented entity: the create fields plus VersionNumber.
+    /// </summary>
+    [Serializable()]
+    [DataContract(Namespace="http://www.sampleworks.example/mdaunittests/Test")]
+    public class InTableSegmentationUpdateDataContractGenerated : EntityDataContract, IExtensibleDataObject
+    {
+
+        #region private attribute
+
+        private string _joinAttribute;
+
+        private long _id;
+
+        private string _requiredAttribute;
+
+        private string _nullableAttribute;
+
+        private int _versionNumber;
+
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+
+        #endregion
+
+        [DataMemberAttribute(IsRequired=true)]
+        public string JoinAttribute
+        {
+			get
+			{
+				return this._joinAttribute;
+			}
+    		set
+    		{
+				this._joinAttribute = value;
+    		}
+        }
+
+        [DataMemberAttribute(IsRequired=true)]
+        public long Id
+        {
+			get
+			{
+				return this._id;
+			}
+    		set
+    		{
+				this._id = value;
+    		}
+        }
+
+        [DataMemberAttribute(IsRequired=true)]
+        public string RequiredAttribute
+        {
+			get
+			{
+				return this._requiredAttribute;
+			}
+    		set
+    		{
+				this._requiredAttribute = value;
+    		}
+        }
+
+        /// <summary>
+        /// The only optional member; it may be left off the wire.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=false)]
+        public string NullableAttribute
+        {
+			get
+			{
+				return this._nullableAttribute;
+			}
+    		set
+    		{
+				this._nullableAttribute = value;
+    		}
+        }
+
+
+        /// <summary>
+        /// Required on read; a missing value fails deserialization.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public int VersionNumber
+        {
+			get
+			{
+				return this._versionNumber;
+			}
+    		set
+    		{
+				this._versionNumber = value;
+    		}
+        }
+
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,47 @@
+namespace MDAUnitTests.Services.Contracts.Test.Generated
+{
+
+    #region Referenced Namespaces
+
+    using System;
+    using Vortal.CommonLibrary.Exceptions;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using Vortal.CommonLibrary.Services.Contracts.EventArguments;
+    using Vortal.CommonLibrary.SOA;
+    using MDAUnitTests.Services.Contracts.Test;
+
+    #endregion
+    
+    /// <summary>
+    /// Response with no body members of its own; it carries only what the base response holds.
+    /// </summary>
+    [MessageContract()]
+    public class InitViewModelTestsModelResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+
+        #region private attribute
+
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+
+        #endregion
+
+
+        /// <summary>
+        /// Preserves unknown members.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,436 @@
+namespace MDAUnitTests.Services.Contracts.Test.Generated
+{
+    using System;
+    using System.ServiceModel;
+    using System.Runtime.Serialization;
+    using Fenlalio.Systems.Contracts.Base;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    /// <summary>
+    /// Carries every primitive attribute of the entity for a create call. Each attribute exists in
+    /// a required form and an optional form, so both paths can be exercised through one contract.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [DataContractAttribute(Namespace="http://www.alnedex.pt/mdaunittests/Test")]
+    public class PrimitiveAttributesEntityCreateDataContractGenerated : EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private byte[] _binaryAtt;
+        
+        private byte[] _binaryNullableAtt;
+        
+        private bool _booleanAtt;
+        
+        private System.Nullable<bool> _booleanNullableAtt;
+        
+        private System.DateTime _dateTimeAtt;
+        
+        private System.Nullable<System.DateTime> _dateTimeNullableAtt;
+        
+        private PrimitiveAttributeEntityLovDataContract _enumAtt;
+        
+        private System.Nullable<PrimitiveAttributeEntityLovDataContract> _enumNullableAtt;
+        
+        private System.Guid _guidAtt;
+        
+        private System.Nullable<System.Guid> _guidNullableAtt;
+        
+        private string _longTextAtt;
+        
+        private string _longTextNullableAtt;
+        
+        private short _shortAtt;
+        
+        private System.Nullable<short> _shortNullableAtt;
+        
+        private int _intAtt;
+        
+        private System.Nullable<int> _intNullableAtt;
+        
+        private long _longAtt;
+        
+        private System.Nullable<long> _longNullableAtt;
+        
+        private double _doubleAtt;
+        
+        private System.Nullable<double> _doubleNullableAtt;
+        
+        private float _singleAtt;
+        
+        private System.Nullable<float> _singleNullableAtt;
+        
+        private decimal _decimalAtt;
+        
+        private System.Nullable<decimal> _decimalNullableAtt;
+        
+        private string _textAtt;
+        
+        private string _textNullableAtt;
+        
+        private string _nonPersistedTextAtt;
+        
+        private CustomListDataContract<string> _textListAtt;
+        
+        private long _id;
+        
+        /// <summary>
+        /// Kept out of binary serialization. It only holds data contract members this version does
+        /// not know, so a message can be read and written back without losing fields.
+        /// </summary>
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// IsRequired=true makes deserialization fail when the element is absent from the message.
+        /// A null array is still written, so presence is enforced but null is not.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public byte[] BinaryAtt {
+            get {
+                return this._binaryAtt;
+            }
+            set {
+                this._binaryAtt = value;
+            }
+        }
+
+        /// <summary>
+        /// Optional member. When the element is missing from the message, the field keeps its
+        /// default of null.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=false)]
+        public byte[] BinaryNullableAtt {
+            get {
+                return this._binaryNullableAtt;
+            }
+            set {
+                this._binaryNullableAtt = value;
+            }
+        }
+
+        /// <summary>
+        /// A required value type. An absent element fails deserialization instead of silently
+        /// becoming false.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public bool BooleanAtt {
+            get {
+                return this._booleanAtt;
+            }
+            set {
+                this._booleanAtt = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<bool> BooleanNullableAtt {
+            get {
+                return this._booleanNullableAtt;
+            }
+            set {
+                this._booleanNullableAtt = value;
+            }
+        }
+
+        /// <summary>
+        /// Required. If a caller never sets it, the value sent is DateTime.MinValue, not an empty
+        /// element.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public System.DateTime DateTimeAtt {
+            get {
+                return this._dateTimeAtt;
+            }
+            set {
+                this._dateTimeAtt = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<System.DateTime> DateTimeNullableAtt {
+            get {
+                return this._dateTimeNullableAtt;
+            }
+            set {
+                this._dateTimeNullableAtt = value;
+            }
+        }
+
+        /// <summary>
+        /// Required enum. A wire value that is not a member of the enum contract fails
+        /// deserialization.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public PrimitiveAttributeEntityLovDataContract EnumAtt {
+            get {
+                return this._enumAtt;
+            }
+            set {
+                this._enumAtt = value;
+            }
+        }
+
+        /// <summary>
+        /// Null means no value. Any value that is present must still be a valid member of the enum
+        /// contract.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<PrimitiveAttributeEntityLovDataContract> EnumNullableAtt {
+            get {
+                return this._enumNullableAtt;
+            }
+            set {
+                this._enumNullableAtt = value;
+            }
+        }
+
+        /// <summary>
+        /// Required. If it is never set, Guid.Empty is sent.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public System.Guid GuidAtt {
+            get {
+                return this._guidAtt;
+            }
+            set {
+                this._guidAtt = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<System.Guid> GuidNullableAtt {
+            get {
+                return this._guidNullableAtt;
+            }
+            set {
+                this._guidNullableAtt = value;
+            }
+        }
+
+        /// <summary>
+        /// Required only as an element, just as with BinaryAtt; a null string still satisfies it.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public string LongTextAtt {
+            get {
+                return this._longTextAtt;
+            }
+            set {
+                this._longTextAtt = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public string LongTextNullableAtt {
+            get {
+                return this._longTextNullableAtt;
+            }
+            set {
+                this._longTextNullableAtt = value;
+            }
+        }
+
+        /// <summary>
+        /// Values outside the short range of -32768 to 32767 fail deserialization.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public short ShortAtt {
+            get {
+                return this._shortAtt;
+            }
+            set {
+                this._shortAtt = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<short> ShortNullableAtt {
+            get {
+                return this._shortNullableAtt;
+            }
+            set {
+                this._shortNullableAtt = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=true)]
+        public int IntAtt {
+            get {
+                return this._intAtt;
+            }
+            set {
+                this._intAtt = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<int> IntNullableAtt {
+            get {
+                return this._intNullableAtt;
+            }
+            set {
+                this._intNullableAtt = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=true)]
+        public long LongAtt {
+            get {
+                return this._longAtt;
+            }
+            set {
+                this._longAtt = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<long> LongNullableAtt {
+            get {
+                return this._longNullableAtt;
+            }
+            set {
+                this._longNullableAtt = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=true)]
+        public double DoubleAtt {
+            get {
+                return this._doubleAtt;
+            }
+            set {
+                this._doubleAtt = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<double> DoubleNullableAtt {
+            get {
+                return this._doubleNullableAtt;
+            }
+            set {
+                this._doubleNullableAtt = value;
+            }
+        }
+
+        /// <summary>
+        /// Single precision. A double such as 0.1 set here loses digits once it is narrowed to
+        /// float.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public float SingleAtt {
+            get {
+                return this._singleAtt;
+            }
+            set {
+                this._singleAtt = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<float> SingleNullableAtt {
+            get {
+                return this._singleNullableAtt;
+            }
+            set {
+                this._singleNullableAtt = value;
+            }
+        }
+
+        /// <summary>
+        /// Decimal keeps up to 28 to 29 significant digits, with no binary rounding of values such
+        /// as 0.1.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public decimal DecimalAtt {
+            get {
+                return this._decimalAtt;
+            }
+            set {
+                this._decimalAtt = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<decimal> DecimalNullableAtt {
+            get {
+                return this._decimalNullableAtt;
+            }
+            set {
+                this._decimalNullableAtt = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=true)]
+        public string TextAtt {
+            get {
+                return this._textAtt;
+            }
+            set {
+                this._textAtt = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public string TextNullableAtt {
+            get {
+                return this._textNullableAtt;
+            }
+            set {
+                this._textNullableAtt = value;
+            }
+        }
+
+        /// <summary>
+        /// This member is still carried on the wire and round-trips like the other attributes.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=false)]
+        public string NonPersistedTextAtt {
+            get {
+                return this._nonPersistedTextAtt;
+            }
+            set {
+                this._nonPersistedTextAtt = value;
+            }
+        }
+
+        /// <summary>
+        /// Optional list. A missing element leaves it null rather than an empty list.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=false)]
+        public CustomListDataContract<string> TextListAtt {
+            get {
+                return this._textListAtt;
+            }
+            set {
+                this._textListAtt = value;
+            }
+        }
+
+        /// <summary>
+        /// Required even on create, so the caller must send an Id element.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public long Id {
+            get {
+                return this._id;
+            }
+            set {
+                this._id = value;
+            }
+        }
+        
+        /// <summary>
+        /// Holds the unknown elements collected on read and writes them back out. Keep it paired
+        /// with the non-serialized field above.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get {
+                return this._extensionDataField;
+            }
+            set {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+namespace MDAUnitTests.Services.Contracts.Test.Generated
+{
+    using Vortal.CommonLibrary.Common;
+    using Vortal.CommonLibrary.SOA;
+    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using System;
+    using System.Runtime.Serialization;
+    using System.Runtime.Serialization.Json;
+    using System.ServiceModel;
+
+    #pragma warning disable
+    /// <summary>
+    /// Response holding the full list of sample entities as one body member.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class SampleEntityGetAllResponseMessageGenerated : Vortal.CommonLibrary.SOA.ResponseMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject {
+        
+        /// <summary>
+        /// Null until the service assigns it. Do not assume an empty list.
+        /// </summary>
+        private Vortal.CommonLibrary.SOA.CustomListDataContract<SampleEntityDataContract> _queryResult;
+
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public Vortal.CommonLibrary.SOA.CustomListDataContract<SampleEntityDataContract> QueryResult
+        {
+            get
+            {
+                return _queryResult;
+            }
+            set
+            {
+                _queryResult = value;
+            }
+        }
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+    #pragma warning restore
+}

@@ -1,0 +1,38 @@
+using System.ServiceModel;
+
+using Vortal.CommonLibrary.MD;
+using Vortal.CommonLibrary.Common;
+using Vortal.CommonLibrary.SOA;
+using Vortal.CommonLibrary.Collections;
+
+namespace MDAUnitTests.Services.Contracts.Test
+{
+	/// <summary>
+	/// Recursive shape: an entity can hold one child and a list of children of the same interface
+	/// type.
+	/// </summary>
+	public interface ITestEntityDataContract 
+	  {
+                long Id
+                {
+                    get;
+                    set;
+                }
+ 
+                ITestEntityDataContract ChildEntity
+                {
+                    get;
+                    set;
+                }
+ 
+                /// <summary>
+                /// The child list uses the same list wrapper that carries HasMoreEntities.
+                /// </summary>
+                CustomListDataContract<ITestEntityDataContract> ChildEntities
+                {
+                    get;
+                    set;
+                }
+	}
+  
+}

@@ -1,0 +1,28 @@
+namespace MDAUnitTests.Services.Contracts.Test
+{
+    #region Referenced Namespaces
+
+    using System.ServiceModel;
+    using MDAUnitTests.Services.Contracts.Test.Generated;
+    #endregion
+    
+    /// <summary>
+    /// Re-declares the base constructors, as subclasses do not inherit them.
+    /// </summary>
+    [MessageContract()]	
+    public class InterfaceEntityBusinessTransactionRequestMessage : InterfaceEntityBusinessTransactionRequestMessageGenerated
+    {
+        protected InterfaceEntityBusinessTransactionRequestMessage() 
+        {
+        }
+        
+        public InterfaceEntityBusinessTransactionRequestMessage(Vortal.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        public InterfaceEntityBusinessTransactionRequestMessage(Vortal.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo)
+        {
+        }
+
+    }
+}

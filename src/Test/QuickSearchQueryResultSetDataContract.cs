@@ -1,0 +1,20 @@
+namespace MDAUnitTests.Services.Contracts.Test
+{
+    using System;
+    using System.ServiceModel;
+    using System.Runtime.Serialization;
+    using Fenlalio.Systems.Contracts.Base;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.CommonBusiness.Services.Contracts;
+    using AlneDex.CommonBusiness.Services.Contracts.Base;
+    using MDAUnitTests.Services.Contracts.Test.Generated;
+    /// <summary>
+    /// Wire name QuickSearchQueryResultSet. The name and the namespace must stay stable for bound
+    /// clients.
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute(Name="QuickSearchQueryResultSet", Namespace="http://www.alnedex.pt/mdaunittests/Test")]
+    [System.SerializableAttribute()]
+    public class QuickSearchQueryResultSetDataContract : QuickSearchQueryResultSetDataContractGenerated {
+    }
+}

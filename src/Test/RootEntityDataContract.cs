@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.Serialization;
+using Vortal.CommonLibrary.SOA;
+using MDAUnitTests.Services.Contracts.Test.Generated;
+
+namespace MDAUnitTests.Services.Contracts.Test
+{
+    [DataContract(Name = "RootEntity", Namespace = "http://schemas.example/mdaunittests/Test")]
+    [Serializable()]
+    public partial class RootEntityDataContract : RootEntityDataContractGenerated
+    {
+    }
+}

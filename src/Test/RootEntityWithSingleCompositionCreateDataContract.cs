@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+using Vortal.CommonLibrary.SOA;
+using MDAUnitTests.Services.Contracts.Test.Generated;
+
+namespace MDAUnitTests.Services.Contracts.Test
+{
+    [DataContract(Name = "RootEntityWithSingleCompositionCreate", Namespace = "http://schemas.example/mdaunittests/Test")]
+    [Serializable()]
+    public partial class RootEntityWithSingleCompositionCreateDataContract : RootEntityWithSingleCompositionCreateDataContractGenerated
+    {
+
+    }
+}

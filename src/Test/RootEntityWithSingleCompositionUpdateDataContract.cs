@@ -1,0 +1,26 @@
+namespace MDAUnitTests.Services.Contracts.Test
+{
+    using MDAUnitTests.Services.Contracts.Test.Generated;
+    using Vortal.CommonLibrary.Common;
+    using Vortal.CommonLibrary.SOA;
+    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using System;
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    /// Update data contract of entity RootEntityWithSingleComposition
+    /// </summary>
+    [Serializable()]
+    [DataContract(Name="RootEntityWithSingleCompositionUpdate", Namespace="http://www.sample-vendor.example/mdaunittests/Test")]
+    public class RootEntityWithSingleCompositionUpdateDataContract : global::MDAUnitTests.Services.Contracts.Test.Generated.RootEntityWithSingleCompositionUpdateDataContractGenerated
+    {
+        /// <summary>
+        /// Default constructor of RootEntityWithSingleCompositionUpdateDataContract
+        /// </summary>
+        public RootEntityWithSingleCompositionUpdateDataContract() : 
+                base()
+        {
+        }
+    }
+}

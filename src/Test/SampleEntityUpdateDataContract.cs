@@ -1,0 +1,28 @@
+namespace MDAUnitTests.Services.Contracts.Test
+{
+    using MDAUnitTests.Services.Contracts.Test.Generated;
+    using Vortal.CommonLibrary.Common;
+    using Vortal.CommonLibrary.SOA;
+    using Vortal.CommonLibrary.SOA.Entity;
+    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using Vortal.CommonLibrary.SOA.ExtensionUtils.DataModel;
+    using System;
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    /// Update data contract of entity SampleEntity
+    /// </summary>
+    [Serializable()]
+    [DataContract(Name="SampleEntityUpdate", Namespace="http://www.sample-vendor.example/mdaunittests/Test")]
+    public class SampleEntityUpdateDataContract : global::MDAUnitTests.Services.Contracts.Test.Generated.SampleEntityUpdateDataContractGenerated
+    {
+        /// <summary>
+        /// Default constructor of SampleEntityUpdateDataContract
+        /// </summary>
+        public SampleEntityUpdateDataContract() : 
+                base()
+        {
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace MDAUnitTests.Services.Contracts.Test
+{
+    using MDAUnitTests.Services.Contracts.Test.Generated;
+    using Vortal.CommonLibrary.Common;
+    using Vortal.CommonLibrary.SOA;
+    using Vortal.CommonLibrary.SOA.Entity;
+    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using Vortal.CommonLibrary.SOA.ExtensionUtils.DataModel;
+    using System;
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    /// Data contract of entity SampleQuery
+    /// </summary>
+    [Serializable()]
+    [DataContract(Name="SampleQueryQueryParameters", Namespace="http://www.sample-vendor.example/mdaunittests/Test")]
+    public class SampleQueryQueryParametersDataContract : global::MDAUnitTests.Services.Contracts.Test.Generated.SampleQueryQueryParametersDataContractGenerated
+    {
+        /// <summary>
+        /// Default constructor of SampleQueryQueryParametersDataContract
+        /// </summary>
+        public SampleQueryQueryParametersDataContract() : 
+                base()
+        {
+        }
+    }
+}

@@ -1,0 +1,42 @@
+namespace MDAUnitTests.Services.Contracts.Test
+{
+    using MDAUnitTests.Services.Contracts.Test.Generated;
+    using MDAUnitTests.Services.DataModel;
+    using MDAUnitTests.Services.Adapter;
+    using Vortal.CommonLibrary.Common;
+    using Vortal.CommonLibrary.SOA;
+    using Vortal.CommonLibrary.SOA.BusinessLayer;
+    using Vortal.CommonLibrary.SOA.Entity;
+    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using System.ServiceModel;
+    
+    
+    /// <summary>
+    /// Request Message
+    /// </summary>
+    [MessageContract]
+    public class SaveRootEntityRequestMessage : global::MDAUnitTests.Services.Contracts.Test.Generated.SaveRootEntityRequestMessageGenerated
+    {
+        
+        /// <summary>
+        /// Protected so that instances without caller context come only from serialization.
+        /// </summary>
+        protected SaveRootEntityRequestMessage() : 
+                base()
+        {
+        }
+        
+        /// <summary>
+        /// Forwards the caller to the base before the message is sent.
+        /// </summary>
+        public SaveRootEntityRequestMessage(global::Vortal.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+        
+        public SaveRootEntityRequestMessage(global::Vortal.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+    }
+}

@@ -1,0 +1,42 @@
+namespace MDAUnitTests.Services.Contracts.Test
+{
+    using MDAUnitTests.Services.Contracts.Test.Generated;
+    using MDAUnitTests.Services.DataModel;
+    using MDAUnitTests.Services.Adapter;
+    using Vortal.CommonLibrary.Common;
+    using Vortal.CommonLibrary.SOA;
+    using Vortal.CommonLibrary.SOA.BusinessLayer;
+    using Vortal.CommonLibrary.SOA.Entity;
+    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using System.ServiceModel;
+    
+    
+    /// <summary>
+    /// Request Message
+    /// </summary>
+    [MessageContract]
+    public class SaveSampleEntityRequestMessage : global::MDAUnitTests.Services.Contracts.Test.Generated.SaveSampleEntityRequestMessageGenerated
+    {
+        
+        /// <summary>
+        /// Protected so that only serialization creates an instance without caller context.
+        /// </summary>
+        protected SaveSampleEntityRequestMessage() : 
+                base()
+        {
+        }
+        
+        /// <summary>
+        /// Passes the caller on to the base so the request carries it.
+        /// </summary>
+        public SaveSampleEntityRequestMessage(global::Vortal.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+        
+        public SaveSampleEntityRequestMessage(global::Vortal.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.ServiceModel;
+using MDAUnitTests.Services.Contracts.ViewElements.Generated;
+
+namespace MDAUnitTests.Services.Contracts.ViewElements
+{
+
+    /// <summary>
+    /// Empty partial of the generated text area response, kept for hand-written additions.
+    /// </summary>
+    [MessageContract]
+    public class InitTextAreaTestsModelResponseMessage : InitTextAreaTestsModelResponseMessageGenerated
+    {
+
+    }
+}

@@ -1,15 +1,15 @@
 using System.ServiceModel;
-using Vortal.CommonLibrary.MD;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.BusinessModelling.Common;
-using Vortal.CommonLibrary.Services.Contracts.vMD;
-using Vortal.CommonLibrary.Services.Contracts.Access;
-using Vortal.CommonLibrary.Services.Exceptions;
-using Vortal.CommonLibrary.Services.Mappers;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Services.Contracts.Aggregation;
-using NextWay.CommonBusiness.Services.Contracts;
+using Fenlalio.CommonLibrary.MD;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessModelling.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.vMD;
+using Fenlalio.CommonLibrary.Services.Contracts.Access;
+using Fenlalio.CommonLibrary.Services.Exceptions;
+using Fenlalio.CommonLibrary.Services.Mappers;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Contracts.Aggregation;
+using AlneDex.CommonBusiness.Services.Contracts;
 
 namespace MDAUnitTests.Services.Contracts.LoadTests
 {
@@ -17,7 +17,7 @@ namespace MDAUnitTests.Services.Contracts.LoadTests
     /// The contract namespace is part of the wire identity. Changing it breaks existing clients.
     /// </summary>
     [ServiceContract(Namespace = "http://www.vendor.example/mdaunittests/LoadTests")]
-    public interface ILoadTestsService : Vortal.CommonLibrary.SOA.IService
+    public interface ILoadTestsService : Fenlalio.CommonLibrary.SOA.IService
 
     {
 

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace MDAUnitTests.Services.Contracts.ModelTests
 {

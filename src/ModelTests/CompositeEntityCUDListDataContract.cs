@@ -1,5 +1,5 @@
-using Vortal.CommonLibrary.Serialization;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.SOA;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

@@ -1,17 +1,17 @@
 using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Vortal.CommonLibrary.MD;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.BusinessModelling.Common;
-using Vortal.CommonLibrary.Services.Contracts.vMD;
-using Vortal.CommonLibrary.Services.Contracts.Access;
-using Vortal.CommonLibrary.Services.Exceptions;
-using Vortal.CommonLibrary.Services.Mappers;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Services.Contracts.Aggregation;
-using NextWay.CommonBusiness.Services.Contracts;
+using Fenlalio.CommonLibrary.MD;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessModelling.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.vMD;
+using Fenlalio.CommonLibrary.Services.Contracts.Access;
+using Fenlalio.CommonLibrary.Services.Exceptions;
+using Fenlalio.CommonLibrary.Services.Mappers;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Contracts.Aggregation;
+using AlneDex.CommonBusiness.Services.Contracts;
 
 namespace MDAUnitTests.Services.Contracts.ModelTests
 {
@@ -57,7 +57,7 @@ namespace MDAUnitTests.Services.Contracts.ModelTests
     /// one is a breaking change.
     /// </summary>
     [ServiceContract(Namespace = "http://www.vendor.example/mdaunittests/ModelTests")]
-    public interface IModelTestsService : Vortal.CommonLibrary.SOA.IService
+    public interface IModelTestsService : Fenlalio.CommonLibrary.SOA.IService
 
     {
 

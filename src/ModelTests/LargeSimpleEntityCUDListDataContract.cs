@@ -2,7 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA;
 
 
 

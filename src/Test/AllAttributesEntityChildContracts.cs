@@ -1,5 +1,5 @@
 using System.Runtime.Serialization;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace MDAUnitTests.Services.Contracts.Test
 {

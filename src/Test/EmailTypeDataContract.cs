@@ -2,10 +2,10 @@ using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 
-using Vortal.CommonLibrary.MD;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MD;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace MDAUnitTests.Services.Contracts.Test
 {

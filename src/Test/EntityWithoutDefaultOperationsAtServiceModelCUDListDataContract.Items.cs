@@ -1,8 +1,8 @@
 namespace MDAUnitTests.Services.Contracts.Test {
     using System;
     using System.Runtime.Serialization;
-    using Vortal.CommonLibrary.SOA;
-    using Vortal.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Common;
 
 
     [Serializable]

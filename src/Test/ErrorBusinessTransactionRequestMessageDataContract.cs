@@ -17,11 +17,11 @@ namespace MDAUnitTests.Services.Contracts.Test {
         /// <summary>
         /// Each constructor only passes its argument on to the generated base.
         /// </summary>
-        public ErrorBusinessTransactionRequestMessage(Vortal.CommonLibrary.SOA.IRequestCaller reqCaller) :
+        public ErrorBusinessTransactionRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) :
                 base(reqCaller) {
         }
 
-        public ErrorBusinessTransactionRequestMessage(Vortal.CommonLibrary.SOA.RequestMessageInfo reqInfo) :
+        public ErrorBusinessTransactionRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) :
                 base(reqInfo) {
         }
 

@@ -14,11 +14,11 @@ namespace MDAUnitTests.Services.Contracts.Test {
         protected GetITestEntitiesRequestMessage() {
         }
 
-        public GetITestEntitiesRequestMessage(Vortal.CommonLibrary.SOA.IRequestCaller reqCaller) :
+        public GetITestEntitiesRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) :
                 base(reqCaller) {
         }
 
-        public GetITestEntitiesRequestMessage(Vortal.CommonLibrary.SOA.RequestMessageInfo reqInfo) :
+        public GetITestEntitiesRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) :
                 base(reqInfo) {
         }
 

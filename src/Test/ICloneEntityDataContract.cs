@@ -1,9 +1,9 @@
 using System.ServiceModel;
 
-using Vortal.CommonLibrary.MD;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MD;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace MDAUnitTests.Services.Contracts.Test
 {
@@ -12,7 +12,7 @@ namespace MDAUnitTests.Services.Contracts.Test
 	/// </summary>
 	public interface ICloneEntityDataContract 
 	  {
-                Vortal.CommonLibrary.SOA.AggregationListDataContract AggIds
+                Fenlalio.CommonLibrary.SOA.AggregationListDataContract AggIds
                 {
                     get;
                     set;

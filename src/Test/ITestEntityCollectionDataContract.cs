@@ -3,7 +3,7 @@ namespace MDAUnitTests.Services.Contracts.Test
     #region Referenced Namespaces
 
     using System.Runtime.Serialization;
-    using Vortal.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Collections;
     
     #endregion
 

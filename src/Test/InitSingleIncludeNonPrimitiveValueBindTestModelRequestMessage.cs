@@ -20,11 +20,11 @@ namespace MDAUnitTests.Services.Contracts.Test
         {
         }
         
-        public InitSingleIncludeNonPrimitiveValueBindTestModelRequestMessage(Vortal.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller)
+        public InitSingleIncludeNonPrimitiveValueBindTestModelRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller)
         {
         }
 
-        public InitSingleIncludeNonPrimitiveValueBindTestModelRequestMessage(Vortal.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo)
+        public InitSingleIncludeNonPrimitiveValueBindTestModelRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo)
         {
         }
 

@@ -16,11 +16,11 @@ namespace MDAUnitTests.Services.Contracts.Test
         {
         }
         
-        public InitSingleIncludeTestModelRequestMessage(Vortal.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller)
+        public InitSingleIncludeTestModelRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller)
         {
         }
 
-        public InitSingleIncludeTestModelRequestMessage(Vortal.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo)
+        public InitSingleIncludeTestModelRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo)
         {
         }
 

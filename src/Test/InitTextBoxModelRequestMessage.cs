@@ -16,11 +16,11 @@ namespace MDAUnitTests.Services.Contracts.Test
         {
         }
         
-        public InitTextBoxModelRequestMessage(Vortal.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller)
+        public InitTextBoxModelRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller)
         {
         }
 
-        public InitTextBoxModelRequestMessage(Vortal.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo)
+        public InitTextBoxModelRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo)
         {
         }
 

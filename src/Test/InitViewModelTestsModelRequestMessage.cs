@@ -16,11 +16,11 @@ namespace MDAUnitTests.Services.Contracts.Test
         {
         }
         
-        public InitViewModelTestsModelRequestMessage(Vortal.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller)
+        public InitViewModelTestsModelRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller)
         {
         }
 
-        public InitViewModelTestsModelRequestMessage(Vortal.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo)
+        public InitViewModelTestsModelRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo)
         {
         }
 

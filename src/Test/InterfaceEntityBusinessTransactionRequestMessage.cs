@@ -16,11 +16,11 @@ namespace MDAUnitTests.Services.Contracts.Test
         {
         }
         
-        public InterfaceEntityBusinessTransactionRequestMessage(Vortal.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller)
+        public InterfaceEntityBusinessTransactionRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller)
         {
         }
 
-        public InterfaceEntityBusinessTransactionRequestMessage(Vortal.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo)
+        public InterfaceEntityBusinessTransactionRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo)
         {
         }
 

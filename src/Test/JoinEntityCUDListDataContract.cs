@@ -4,7 +4,7 @@ namespace MDAUnitTests.Services.Contracts.Test
 	#region Referenced Namespaces
 	
     using System;
-    using Vortal.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA;
     using System.Runtime.Serialization;
 
     #endregion

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using MDAUnitTests.Services.Contracts.Test;
-using Vortal.CommonLibrary.ServicesContract.Attributes;
+using Fenlalio.CommonLibrary.ServicesContract.Attributes;
 
 
 namespace MDAUnitTests.Services.Contracts.Test
@@ -14,7 +14,7 @@ namespace MDAUnitTests.Services.Contracts.Test
     /// Test service contract.
     /// </summary>
     [ServiceContract(Namespace = "http://www.contracts.example/mdaunittests/Test")]
-    public interface ITestService : Vortal.CommonLibrary.SOA.IService
+    public interface ITestService : Fenlalio.CommonLibrary.SOA.IService
     {
 
 

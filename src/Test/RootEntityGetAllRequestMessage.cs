@@ -1,6 +1,6 @@
 using System.ServiceModel;
 using MDAUnitTests.Services.Contracts.Test.Generated;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace MDAUnitTests.Services.Contracts.Test
 {

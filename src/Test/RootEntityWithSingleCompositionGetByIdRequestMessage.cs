@@ -3,11 +3,11 @@ namespace MDAUnitTests.Services.Contracts.Test
     using MDAUnitTests.Services.Contracts.Test.Generated;
     using MDAUnitTests.Services.DataModel;
     using MDAUnitTests.Services.Adapter;
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.SOA;
-    using Vortal.CommonLibrary.SOA.BusinessLayer;
-    using Vortal.CommonLibrary.SOA.Entity;
-    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.BusinessLayer;
+    using Fenlalio.CommonLibrary.SOA.Entity;
+    using Fenlalio.CommonLibrary.SOA.ExtensionUtils;
     using System.ServiceModel;
     
     
@@ -31,12 +31,12 @@ namespace MDAUnitTests.Services.Contracts.Test
         /// Public constructors forward straight to the generated base. Any new constructor added
         /// there needs a matching one here so it can be used through this type.
         /// </summary>
-        public RootEntityWithSingleCompositionGetByIdRequestMessage(global::Vortal.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+        public RootEntityWithSingleCompositionGetByIdRequestMessage(global::Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
                 base(reqCaller)
         {
         }
         
-        public RootEntityWithSingleCompositionGetByIdRequestMessage(global::Vortal.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+        public RootEntityWithSingleCompositionGetByIdRequestMessage(global::Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
                 base(reqInfo)
         {
         }

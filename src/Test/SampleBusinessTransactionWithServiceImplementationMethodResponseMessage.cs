@@ -3,11 +3,11 @@ namespace MDAUnitTests.Services.Contracts.Test
     using MDAUnitTests.Services.Contracts.Test.Generated;
     using MDAUnitTests.Services.DataModel;
     using MDAUnitTests.Services.Adapter;
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.SOA;
-    using Vortal.CommonLibrary.SOA.BusinessLayer;
-    using Vortal.CommonLibrary.SOA.Entity;
-    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.BusinessLayer;
+    using Fenlalio.CommonLibrary.SOA.Entity;
+    using Fenlalio.CommonLibrary.SOA.ExtensionUtils;
     using System.ServiceModel;
     
     

@@ -1,10 +1,10 @@
 namespace MDAUnitTests.Services.Contracts.Test
 {
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.SOA;
-    using Vortal.CommonLibrary.SOA.BusinessLayer;
-    using Vortal.CommonLibrary.SOA.Entity;
-    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.BusinessLayer;
+    using Fenlalio.CommonLibrary.SOA.Entity;
+    using Fenlalio.CommonLibrary.SOA.ExtensionUtils;
     using System;
     using System.Runtime.Serialization;
     
@@ -14,7 +14,7 @@ namespace MDAUnitTests.Services.Contracts.Test
     /// </summary>
     [Serializable]
     [DataContract(Namespace="http://www.sample-vendor.example/mdaunittests/Test")]
-    public class SampleEntityCUDListDataContract : Vortal.CommonLibrary.SOA.CUDListDataContract<SampleEntityCreateDataContract, SampleEntityUpdateDataContract>
+    public class SampleEntityCUDListDataContract : Fenlalio.CommonLibrary.SOA.CUDListDataContract<SampleEntityCreateDataContract, SampleEntityUpdateDataContract>
     {
         
         /// <summary>

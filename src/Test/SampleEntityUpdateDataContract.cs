@@ -1,11 +1,11 @@
 namespace MDAUnitTests.Services.Contracts.Test
 {
     using MDAUnitTests.Services.Contracts.Test.Generated;
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.SOA;
-    using Vortal.CommonLibrary.SOA.Entity;
-    using Vortal.CommonLibrary.SOA.ExtensionUtils;
-    using Vortal.CommonLibrary.SOA.ExtensionUtils.DataModel;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.Entity;
+    using Fenlalio.CommonLibrary.SOA.ExtensionUtils;
+    using Fenlalio.CommonLibrary.SOA.ExtensionUtils.DataModel;
     using System;
     using System.Runtime.Serialization;
     

@@ -1,6 +1,6 @@
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Collections;
 using MDAUnitTests.Services.Contracts.Test;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace MDAUnitTests.Services.Contracts.Test
 {

@@ -1,6 +1,6 @@
 using System.ServiceModel;
 using MDAUnitTests.Services.Contracts.ViewElements;
-using Vortal.CommonLibrary.ServicesContract.Attributes;
+using Fenlalio.CommonLibrary.ServicesContract.Attributes;
 
 
 namespace MDAUnitTests.Services.Contracts.ViewElements
@@ -12,7 +12,7 @@ namespace MDAUnitTests.Services.Contracts.ViewElements
     /// ViewElements service contract.
     /// </summary>
     [ServiceContract(Namespace = "http://www.contracts.example/mdaunittests/ViewElements")]
-    public interface IViewElementsService : Vortal.CommonLibrary.SOA.IService
+    public interface IViewElementsService : Fenlalio.CommonLibrary.SOA.IService
     {
 
 

@@ -1,7 +1,7 @@
 using MDAUnitTests.Services.Contracts.Vortaltests.Generated;
 using System.ServiceModel;
 
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace MDAUnitTests.Services.Contracts.Vortaltests
 {

@@ -1,4 +1,4 @@
-using Vortal.CommonLibrary.ServicesContract.Attributes;
+using Fenlalio.CommonLibrary.ServicesContract.Attributes;
 using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -14,7 +14,7 @@ namespace MDAUnitTests.Services.Contracts.Vortaltests
     /// Vortaltests service contract.
     /// </summary>
     [ServiceContract(Namespace = "http://www.contracts.example/mdaunittests/Vortaltests")]
-    public interface IVortaltestsService : Vortal.CommonLibrary.SOA.IService
+    public interface IVortaltestsService : Fenlalio.CommonLibrary.SOA.IService
     {
 
 

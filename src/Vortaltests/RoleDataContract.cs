@@ -1,4 +1,4 @@
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA;
 using System;
 using System.Runtime.Serialization;
 using MDAUnitTests.Services.Contracts.Vortaltests.Generated;

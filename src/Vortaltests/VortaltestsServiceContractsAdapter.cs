@@ -1,4 +1,4 @@
-using Vortal.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common;
 
 namespace MDAUnitTests.Services.Contracts.Vortaltests
 {
@@ -37,11 +37,11 @@ namespace MDAUnitTests.Services.Contracts.Vortaltests
         /// null-check even for zero items. HasMoreEntities is carried over so paging state survives
         /// the conversion.
         /// </summary>
-        public static Vortal.CommonLibrary.SOA.CustomListDataContract<EmpCreateDataContract> TransformToCreateAttributeGroup(Vortal.CommonLibrary.Collections.CustomList<EmpDataContract> ents)
+        public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<EmpCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<EmpDataContract> ents)
         {
             if (ents != null && ents.Count > 0) {
-                Vortal.CommonLibrary.SOA.CustomListDataContract<EmpCreateDataContract> newEnts = new Vortal.CommonLibrary.SOA.CustomListDataContract<EmpCreateDataContract>();
-                newEnts.Items = new Vortal.CommonLibrary.Collections.CustomList<EmpCreateDataContract>();
+                Fenlalio.CommonLibrary.SOA.CustomListDataContract<EmpCreateDataContract> newEnts = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<EmpCreateDataContract>();
+                newEnts.Items = new Fenlalio.CommonLibrary.Collections.CustomList<EmpCreateDataContract>();
                 newEnts.HasMoreEntities = ents.HasMoreEntities;
                 foreach (EmpDataContract ent in ents) {
                     // A null element in the source list becomes a null entry here, because the
@@ -81,11 +81,11 @@ namespace MDAUnitTests.Services.Contracts.Vortaltests
         /// Null or empty input gives null. Each element goes through the single-item update
         /// conversion, in order.
         /// </summary>
-        public static Vortal.CommonLibrary.SOA.CustomListDataContract<EmpUpdateDataContract> TransformToUpdateAttributeGroup(Vortal.CommonLibrary.Collections.CustomList<EmpDataContract> ents)
+        public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<EmpUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<EmpDataContract> ents)
         {
             if (ents != null && ents.Count > 0) {
-                Vortal.CommonLibrary.SOA.CustomListDataContract<EmpUpdateDataContract> newEnts = new Vortal.CommonLibrary.SOA.CustomListDataContract<EmpUpdateDataContract>();
-                newEnts.Items = new Vortal.CommonLibrary.Collections.CustomList<EmpUpdateDataContract>();
+                Fenlalio.CommonLibrary.SOA.CustomListDataContract<EmpUpdateDataContract> newEnts = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<EmpUpdateDataContract>();
+                newEnts.Items = new Fenlalio.CommonLibrary.Collections.CustomList<EmpUpdateDataContract>();
                 newEnts.HasMoreEntities = ents.HasMoreEntities;
                 foreach (EmpDataContract ent in ents) {
                     newEnts.Items.Add(TransformToUpdateAttributeGroup(ent));
@@ -115,11 +115,11 @@ namespace MDAUnitTests.Services.Contracts.Vortaltests
         /// <summary>
         /// Null or empty input gives null; HasMoreEntities is preserved.
         /// </summary>
-        public static Vortal.CommonLibrary.SOA.CustomListDataContract<RoleCreateDataContract> TransformToCreateAttributeGroup(Vortal.CommonLibrary.Collections.CustomList<RoleDataContract> ents)
+        public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<RoleCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<RoleDataContract> ents)
         {
             if (ents != null && ents.Count > 0) {
-                Vortal.CommonLibrary.SOA.CustomListDataContract<RoleCreateDataContract> newEnts = new Vortal.CommonLibrary.SOA.CustomListDataContract<RoleCreateDataContract>();
-                newEnts.Items = new Vortal.CommonLibrary.Collections.CustomList<RoleCreateDataContract>();
+                Fenlalio.CommonLibrary.SOA.CustomListDataContract<RoleCreateDataContract> newEnts = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<RoleCreateDataContract>();
+                newEnts.Items = new Fenlalio.CommonLibrary.Collections.CustomList<RoleCreateDataContract>();
                 newEnts.HasMoreEntities = ents.HasMoreEntities;
                 foreach (RoleDataContract ent in ents) {
                     newEnts.Items.Add(TransformToCreateAttributeGroup(ent));
@@ -151,11 +151,11 @@ namespace MDAUnitTests.Services.Contracts.Vortaltests
         /// <summary>
         /// Null or empty input gives null; null elements stay null entries.
         /// </summary>
-        public static Vortal.CommonLibrary.SOA.CustomListDataContract<RoleUpdateDataContract> TransformToUpdateAttributeGroup(Vortal.CommonLibrary.Collections.CustomList<RoleDataContract> ents)
+        public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<RoleUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<RoleDataContract> ents)
         {
             if (ents != null && ents.Count > 0) {
-                Vortal.CommonLibrary.SOA.CustomListDataContract<RoleUpdateDataContract> newEnts = new Vortal.CommonLibrary.SOA.CustomListDataContract<RoleUpdateDataContract>();
-                newEnts.Items = new Vortal.CommonLibrary.Collections.CustomList<RoleUpdateDataContract>();
+                Fenlalio.CommonLibrary.SOA.CustomListDataContract<RoleUpdateDataContract> newEnts = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<RoleUpdateDataContract>();
+                newEnts.Items = new Fenlalio.CommonLibrary.Collections.CustomList<RoleUpdateDataContract>();
                 newEnts.HasMoreEntities = ents.HasMoreEntities;
                 foreach (RoleDataContract ent in ents) {
                     newEnts.Items.Add(TransformToUpdateAttributeGroup(ent));
@@ -187,11 +187,11 @@ namespace MDAUnitTests.Services.Contracts.Vortaltests
         /// <summary>
         /// Null or empty input gives null; HasMoreEntities is preserved.
         /// </summary>
-        public static Vortal.CommonLibrary.SOA.CustomListDataContract<TarefasCreateDataContract> TransformToCreateAttributeGroup(Vortal.CommonLibrary.Collections.CustomList<TarefasDataContract> ents)
+        public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<TarefasCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<TarefasDataContract> ents)
         {
             if (ents != null && ents.Count > 0) {
-                Vortal.CommonLibrary.SOA.CustomListDataContract<TarefasCreateDataContract> newEnts = new Vortal.CommonLibrary.SOA.CustomListDataContract<TarefasCreateDataContract>();
-                newEnts.Items = new Vortal.CommonLibrary.Collections.CustomList<TarefasCreateDataContract>();
+                Fenlalio.CommonLibrary.SOA.CustomListDataContract<TarefasCreateDataContract> newEnts = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<TarefasCreateDataContract>();
+                newEnts.Items = new Fenlalio.CommonLibrary.Collections.CustomList<TarefasCreateDataContract>();
                 newEnts.HasMoreEntities = ents.HasMoreEntities;
                 foreach (TarefasDataContract ent in ents) {
                     newEnts.Items.Add(TransformToCreateAttributeGroup(ent));
@@ -225,11 +225,11 @@ namespace MDAUnitTests.Services.Contracts.Vortaltests
         /// <summary>
         /// Null or empty input gives null; each element is converted in order.
         /// </summary>
-        public static Vortal.CommonLibrary.SOA.CustomListDataContract<TarefasUpdateDataContract> TransformToUpdateAttributeGroup(Vortal.CommonLibrary.Collections.CustomList<TarefasDataContract> ents)
+        public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<TarefasUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<TarefasDataContract> ents)
         {
             if (ents != null && ents.Count > 0) {
-                Vortal.CommonLibrary.SOA.CustomListDataContract<TarefasUpdateDataContract> newEnts = new Vortal.CommonLibrary.SOA.CustomListDataContract<TarefasUpdateDataContract>();
-                newEnts.Items = new Vortal.CommonLibrary.Collections.CustomList<TarefasUpdateDataContract>();
+                Fenlalio.CommonLibrary.SOA.CustomListDataContract<TarefasUpdateDataContract> newEnts = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<TarefasUpdateDataContract>();
+                newEnts.Items = new Fenlalio.CommonLibrary.Collections.CustomList<TarefasUpdateDataContract>();
                 newEnts.HasMoreEntities = ents.HasMoreEntities;
                 foreach (TarefasDataContract ent in ents) {
                     newEnts.Items.Add(TransformToUpdateAttributeGroup(ent));
@@ -261,11 +261,11 @@ namespace MDAUnitTests.Services.Contracts.Vortaltests
         /// <summary>
         /// Null or empty input gives null; HasMoreEntities is preserved.
         /// </summary>
-        public static Vortal.CommonLibrary.SOA.CustomListDataContract<AccessCreateDataContract> TransformToCreateAttributeGroup(Vortal.CommonLibrary.Collections.CustomList<AccessDataContract> ents)
+        public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AccessCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AccessDataContract> ents)
         {
             if (ents != null && ents.Count > 0) {
-                Vortal.CommonLibrary.SOA.CustomListDataContract<AccessCreateDataContract> newEnts = new Vortal.CommonLibrary.SOA.CustomListDataContract<AccessCreateDataContract>();
-                newEnts.Items = new Vortal.CommonLibrary.Collections.CustomList<AccessCreateDataContract>();
+                Fenlalio.CommonLibrary.SOA.CustomListDataContract<AccessCreateDataContract> newEnts = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AccessCreateDataContract>();
+                newEnts.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AccessCreateDataContract>();
                 newEnts.HasMoreEntities = ents.HasMoreEntities;
                 foreach (AccessDataContract ent in ents) {
                     newEnts.Items.Add(TransformToCreateAttributeGroup(ent));
@@ -299,11 +299,11 @@ namespace MDAUnitTests.Services.Contracts.Vortaltests
         /// <summary>
         /// Null or empty input gives null; null elements stay null entries.
         /// </summary>
-        public static Vortal.CommonLibrary.SOA.CustomListDataContract<AccessUpdateDataContract> TransformToUpdateAttributeGroup(Vortal.CommonLibrary.Collections.CustomList<AccessDataContract> ents)
+        public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AccessUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AccessDataContract> ents)
         {
             if (ents != null && ents.Count > 0) {
-                Vortal.CommonLibrary.SOA.CustomListDataContract<AccessUpdateDataContract> newEnts = new Vortal.CommonLibrary.SOA.CustomListDataContract<AccessUpdateDataContract>();
-                newEnts.Items = new Vortal.CommonLibrary.Collections.CustomList<AccessUpdateDataContract>();
+                Fenlalio.CommonLibrary.SOA.CustomListDataContract<AccessUpdateDataContract> newEnts = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AccessUpdateDataContract>();
+                newEnts.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AccessUpdateDataContract>();
                 newEnts.HasMoreEntities = ents.HasMoreEntities;
                 foreach (AccessDataContract ent in ents) {
                     newEnts.Items.Add(TransformToUpdateAttributeGroup(ent));
@@ -338,11 +338,11 @@ namespace MDAUnitTests.Services.Contracts.Vortaltests
         /// <summary>
         /// Null or empty input gives null; HasMoreEntities is preserved.
         /// </summary>
-        public static Vortal.CommonLibrary.SOA.CustomListDataContract<TaskCreateDataContract> TransformToCreateAttributeGroup(Vortal.CommonLibrary.Collections.CustomList<TaskDataContract> ents)
+        public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<TaskCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<TaskDataContract> ents)
         {
             if (ents != null && ents.Count > 0) {
-                Vortal.CommonLibrary.SOA.CustomListDataContract<TaskCreateDataContract> newEnts = new Vortal.CommonLibrary.SOA.CustomListDataContract<TaskCreateDataContract>();
-                newEnts.Items = new Vortal.CommonLibrary.Collections.CustomList<TaskCreateDataContract>();
+                Fenlalio.CommonLibrary.SOA.CustomListDataContract<TaskCreateDataContract> newEnts = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<TaskCreateDataContract>();
+                newEnts.Items = new Fenlalio.CommonLibrary.Collections.CustomList<TaskCreateDataContract>();
                 newEnts.HasMoreEntities = ents.HasMoreEntities;
                 foreach (TaskDataContract ent in ents) {
                     newEnts.Items.Add(TransformToCreateAttributeGroup(ent));
@@ -378,11 +378,11 @@ namespace MDAUnitTests.Services.Contracts.Vortaltests
         /// <summary>
         /// Null or empty input gives null; each element is converted in order.
         /// </summary>
-        public static Vortal.CommonLibrary.SOA.CustomListDataContract<TaskUpdateDataContract> TransformToUpdateAttributeGroup(Vortal.CommonLibrary.Collections.CustomList<TaskDataContract> ents)
+        public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<TaskUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<TaskDataContract> ents)
         {
             if (ents != null && ents.Count > 0) {
-                Vortal.CommonLibrary.SOA.CustomListDataContract<TaskUpdateDataContract> newEnts = new Vortal.CommonLibrary.SOA.CustomListDataContract<TaskUpdateDataContract>();
-                newEnts.Items = new Vortal.CommonLibrary.Collections.CustomList<TaskUpdateDataContract>();
+                Fenlalio.CommonLibrary.SOA.CustomListDataContract<TaskUpdateDataContract> newEnts = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<TaskUpdateDataContract>();
+                newEnts.Items = new Fenlalio.CommonLibrary.Collections.CustomList<TaskUpdateDataContract>();
                 newEnts.HasMoreEntities = ents.HasMoreEntities;
                 foreach (TaskDataContract ent in ents) {
                     newEnts.Items.Add(TransformToUpdateAttributeGroup(ent));

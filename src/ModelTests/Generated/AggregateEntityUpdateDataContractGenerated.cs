@@ -1,5 +1,5 @@
-using Vortal.CommonLibrary.Serialization;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.SOA;
 using System;
 using System.Runtime.Serialization;
 
@@ -21,7 +21,7 @@ namespace MDAUnitTests.Services.Contracts.ModelTests.Generated
 		/// <summary>
 		/// Stores the value, which indicates that the foreign keys to a list of AggregateEntityZero2Many objects.
 		/// </summary>
-        private Vortal.CommonLibrary.SOA.AggregationListDataContract _aggregationZero2ManyIds;
+        private Fenlalio.CommonLibrary.SOA.AggregationListDataContract _aggregationZero2ManyIds;
 		/// <summary>
 		/// Stores the value, which indicates that the foreign key to AggregateEntityOne2One object.
 		/// </summary>
@@ -29,7 +29,7 @@ namespace MDAUnitTests.Services.Contracts.ModelTests.Generated
 		/// <summary>
 		/// Stores the value, which indicates that the foreign keys to a list of AggregateEntityOne2Many objects.
 		/// </summary>
-        private Vortal.CommonLibrary.SOA.AggregationListDataContract _aggregationOne2ManyIds;
+        private Fenlalio.CommonLibrary.SOA.AggregationListDataContract _aggregationOne2ManyIds;
 		/// <summary>
 		/// Stores the value, which identifies uniquely this instance of AggregateEntity.
 		/// </summary>
@@ -61,7 +61,7 @@ namespace MDAUnitTests.Services.Contracts.ModelTests.Generated
 		/// <summary> Gets and sets the value, which indicates that the foreign keys to a list of AggregateEntityZero2Many objects.
 		/// </summary>
 		[DataMemberAttribute(IsRequired = false)]
-        public Vortal.CommonLibrary.SOA.AggregationListDataContract AggregationZero2ManyIds
+        public Fenlalio.CommonLibrary.SOA.AggregationListDataContract AggregationZero2ManyIds
         {
             // Optional member, so after deserialization this can be null when the sender left it
             // out. Read it as "no change list sent" rather than as an empty list.
@@ -81,7 +81,7 @@ namespace MDAUnitTests.Services.Contracts.ModelTests.Generated
 		/// <summary> Gets and sets the value, which indicates that the foreign keys to a list of AggregateEntityOne2Many objects.
 		/// </summary>
 		[DataMemberAttribute(IsRequired = true)]
-        public Vortal.CommonLibrary.SOA.AggregationListDataContract AggregationOne2ManyIds
+        public Fenlalio.CommonLibrary.SOA.AggregationListDataContract AggregationOne2ManyIds
         {
             // Required only means the element must appear. A null reference still meets the rule,
             // so check for null before walking the ids.

@@ -1,5 +1,5 @@
-using Vortal.CommonLibrary.Serialization;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.SOA;
 using System;
 using System.Runtime.Serialization;
 
@@ -41,7 +41,7 @@ namespace MDAUnitTests.Services.Contracts.ModelTests.Generated
 		/// <summary>
 		/// Stores the value of the multiLang attribute of this instance that is being created.
 		/// </summary>
-        private Vortal.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> _multiLangAtt;
+        private Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> _multiLangAtt;
 		/// <summary>
 		/// Stores the value, which has the SimpleEntityCreate composition objects that will be saved with the current IndexEntity instance.
 		/// </summary>
@@ -119,7 +119,7 @@ namespace MDAUnitTests.Services.Contracts.ModelTests.Generated
 		/// <summary> Gets and sets the value of the multiLang attribute of this instance that is being created.
 		/// </summary>
 		[DataMemberAttribute(IsRequired = false)]
-        public Vortal.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> MultiLangAtt
+        public Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> MultiLangAtt
         {
             // Optional. Null means no translations were sent.
             get { return this._multiLangAtt; }

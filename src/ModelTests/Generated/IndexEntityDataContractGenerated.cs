@@ -1,5 +1,5 @@
-using Vortal.CommonLibrary.Serialization;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.SOA;
 using System;
 using System.Runtime.Serialization;
 
@@ -41,7 +41,7 @@ namespace MDAUnitTests.Services.Contracts.ModelTests.Generated
 		/// <summary>
 		/// Stores the value of the multi language attribute that this instance has within the system.
 		/// </summary>
-        private Vortal.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> _multiLangAtt;
+        private Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> _multiLangAtt;
 		/// <summary>
 		/// Stores the value, which has the SimpleEntity composition objects that exist in the current IndexEntity instance.
 		/// </summary>
@@ -117,7 +117,7 @@ namespace MDAUnitTests.Services.Contracts.ModelTests.Generated
 		/// <summary> Gets and sets the value of the multi language attribute that this instance has within the system.
 		/// </summary>
 		[DataMemberAttribute(IsRequired = false)]
-        public Vortal.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> MultiLangAtt
+        public Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> MultiLangAtt
         {
             // Optional. It may be null when the sender left it out.
             get { return this._multiLangAtt; }

@@ -1,7 +1,7 @@
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA;
 
 
 

@@ -1,6 +1,6 @@
 using System.Runtime.Serialization;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace MDAUnitTests.Services.Contracts.Test.Generated
 {

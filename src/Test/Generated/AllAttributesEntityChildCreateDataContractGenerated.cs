@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace MDAUnitTests.Services.Contracts.Test.Generated
 {

@@ -1,13 +1,13 @@
 namespace MDAUnitTests.Services.Contracts.Test.Generated {
     using System.Runtime.Serialization;
-    using Vortal.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA;
     using System;
     using System.ServiceModel;
     
     
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.maker.example/mdaunittests/Test")]
-    public partial class ElementsFullSampleGridEntityCreateDataContractGenerated : Vortal.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+    public partial class ElementsFullSampleGridEntityCreateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject {
         
         /// <summary>
         /// With IsRequired=true the DataContractSerializer rejects a message that leaves out this
@@ -24,7 +24,7 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated {
         /// </summary>
         private long _select;
         
-        private Vortal.CommonLibrary.SOA.CustomListDataContract<long> _selectMultiple;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> _selectMultiple;
         
         private int _radioButton;
         
@@ -82,7 +82,7 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public Vortal.CommonLibrary.SOA.CustomListDataContract<long> SelectMultiple {
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> SelectMultiple {
             get {
                 return this._selectMultiple;
             }

@@ -1,6 +1,6 @@
 namespace MDAUnitTests.Services.Contracts.Test.Generated {
 
-    using Vortal.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA;
     using System;
     using System.ServiceModel;
     using System.Runtime.Serialization;

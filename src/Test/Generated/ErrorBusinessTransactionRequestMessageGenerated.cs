@@ -1,13 +1,13 @@
 namespace MDAUnitTests.Services.Contracts.Test.Generated {
 
     using System.Runtime.Serialization;
-    using Vortal.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA;
     using System;
     using System.ServiceModel;
     
     
     [System.ServiceModel.MessageContractAttribute()]
-    public partial class ErrorBusinessTransactionRequestMessageGenerated : Vortal.CommonLibrary.SOA.RequestMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+    public partial class ErrorBusinessTransactionRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
         
         private string _code;
         
@@ -26,11 +26,11 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated {
         /// <summary>
         /// Initialization from the caller is left to the base request type.
         /// </summary>
-        public ErrorBusinessTransactionRequestMessageGenerated(Vortal.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+        public ErrorBusinessTransactionRequestMessageGenerated(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
                 base(reqCaller) {
         }
         
-        public ErrorBusinessTransactionRequestMessageGenerated(Vortal.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+        public ErrorBusinessTransactionRequestMessageGenerated(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
                 base(reqInfo) {
         }
         

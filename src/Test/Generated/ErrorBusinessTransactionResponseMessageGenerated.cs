@@ -1,13 +1,13 @@
 namespace MDAUnitTests.Services.Contracts.Test.Generated {
 
     using System.Runtime.Serialization;
-    using Vortal.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA;
     using System;
     using System.ServiceModel;
     
     
     [System.ServiceModel.MessageContractAttribute()]
-    public partial class ErrorBusinessTransactionResponseMessageGenerated : Vortal.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+    public partial class ErrorBusinessTransactionResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
         
         /// <summary>
         /// The response has no body members of its own. Anything it carries comes from

@@ -1,13 +1,13 @@
 namespace MDAUnitTests.Services.Contracts.Test.Generated {
 
     using System.Runtime.Serialization;
-    using Vortal.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA;
     using System;
     using System.ServiceModel;
     
     
     [System.ServiceModel.MessageContractAttribute()]
-    public partial class GetITestEntitiesRequestMessageGenerated : Vortal.CommonLibrary.SOA.RequestMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+    public partial class GetITestEntitiesRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
         
         /// <summary>
         /// The request has no body members of its own. Only what RequestMessageDataContract defines
@@ -23,11 +23,11 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated {
         protected GetITestEntitiesRequestMessageGenerated() {
         }
         
-        public GetITestEntitiesRequestMessageGenerated(Vortal.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+        public GetITestEntitiesRequestMessageGenerated(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
                 base(reqCaller) {
         }
         
-        public GetITestEntitiesRequestMessageGenerated(Vortal.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+        public GetITestEntitiesRequestMessageGenerated(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
                 base(reqInfo) {
         }
         

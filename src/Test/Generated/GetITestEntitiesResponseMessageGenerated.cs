@@ -1,19 +1,19 @@
 namespace MDAUnitTests.Services.Contracts.Test.Generated {
 
     using System.Runtime.Serialization;
-    using Vortal.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA;
     using System;
     using System.ServiceModel;
     
     
     [System.ServiceModel.MessageContractAttribute()]
-    public partial class GetITestEntitiesResponseMessageGenerated : Vortal.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+    public partial class GetITestEntitiesResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
         
         /// <summary>
         /// The element type is an interface contract. When serialized, every concrete type in the
         /// list must be known to the serializer.
         /// </summary>
-        private Vortal.CommonLibrary.SOA.CustomListDataContract<ITestEntityDataContract> _entities;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<ITestEntityDataContract> _entities;
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
@@ -23,7 +23,7 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated {
         /// null, not as an empty list.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute()]
-        public Vortal.CommonLibrary.SOA.CustomListDataContract<ITestEntityDataContract> Entities {
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<ITestEntityDataContract> Entities {
             get {
                 return this._entities;
             }

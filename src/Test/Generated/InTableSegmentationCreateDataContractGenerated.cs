@@ -4,9 +4,9 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
     #region Referenced Namespaces
 
     using System;
-    using Vortal.CommonLibrary.Exceptions;
-    using Vortal.CommonLibrary.Services.Contracts.EventArguments;
-    using Vortal.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Exceptions;
+    using Fenlalio.CommonLibrary.Services.Contracts.EventArguments;
+    using Fenlalio.CommonLibrary.SOA;
     using System.Runtime.Serialization;
     #endregion
     

@@ -4,11 +4,11 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
     #region Referenced Namespaces
 
     using System;
-    using Vortal.CommonLibrary.Exceptions;
+    using Fenlalio.CommonLibrary.Exceptions;
     using System.Runtime.Serialization;
     using System.ServiceModel;
-    using Vortal.CommonLibrary.Services.Contracts.EventArguments;
-    using Vortal.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.EventArguments;
+    using Fenlalio.CommonLibrary.SOA;
     using MDAUnitTests.Services.Contracts.Test;
 
     #endregion

@@ -1,8 +1,8 @@
 using System;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Vortal.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common;
 
 /*Vortal.CommonLibrary.Generator.CSharp.IRequestMessageContractGenerator*/
 namespace MDAUnitTests.Services.Contracts.Test.Generated

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace MDAUnitTests.Services.Contracts.Test.Generated
 {
@@ -21,8 +21,8 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
         /// Ids of aggregated entities; a null list and an empty list may be read differently by the
         /// service.
         /// </summary>
-        private Vortal.CommonLibrary.SOA.AggregationListDataContract _listAggregationIds;
-        private Vortal.CommonLibrary.SOA.AggregationListDataContract _listNullableAggregationIds;
+        private Fenlalio.CommonLibrary.SOA.AggregationListDataContract _listAggregationIds;
+        private Fenlalio.CommonLibrary.SOA.AggregationListDataContract _listNullableAggregationIds;
         /// <summary>
         /// Child entities are held by reference, so changing them after assignment changes what
         /// gets sent.
@@ -90,7 +90,7 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
         }
         
         [DataMemberAttribute(IsRequired = false)]
-        public Vortal.CommonLibrary.SOA.AggregationListDataContract ListAggregationIds
+        public Fenlalio.CommonLibrary.SOA.AggregationListDataContract ListAggregationIds
         {
             get
             {
@@ -103,7 +103,7 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
         }
         
         [DataMemberAttribute(IsRequired = false)]
-        public Vortal.CommonLibrary.SOA.AggregationListDataContract ListNullableAggregationIds
+        public Fenlalio.CommonLibrary.SOA.AggregationListDataContract ListNullableAggregationIds
         {
             get
             {

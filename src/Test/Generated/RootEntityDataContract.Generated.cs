@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace MDAUnitTests.Services.Contracts.Test.Generated
 {
@@ -21,9 +21,9 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
         /// <summary>
         /// Aggregation ids; null and empty lists may be read differently by the service.
         /// </summary>
-        private Vortal.CommonLibrary.SOA.AggregationListDataContract _listAggregationIds;
+        private Fenlalio.CommonLibrary.SOA.AggregationListDataContract _listAggregationIds;
         
-        private Vortal.CommonLibrary.SOA.AggregationListDataContract _listNullableAggregationIds;
+        private Fenlalio.CommonLibrary.SOA.AggregationListDataContract _listNullableAggregationIds;
         
         /// <summary>
         /// Child data is held by reference; changes made after assignment still show in what is
@@ -98,7 +98,7 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
         }
         
         [DataMemberAttribute(IsRequired = false)]
-        public Vortal.CommonLibrary.SOA.AggregationListDataContract ListAggregationIds
+        public Fenlalio.CommonLibrary.SOA.AggregationListDataContract ListAggregationIds
         {
             get
             {
@@ -111,7 +111,7 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
         }
         
         [DataMemberAttribute(IsRequired = false)]
-        public Vortal.CommonLibrary.SOA.AggregationListDataContract ListNullableAggregationIds
+        public Fenlalio.CommonLibrary.SOA.AggregationListDataContract ListNullableAggregationIds
         {
             get
             {

@@ -1,7 +1,7 @@
 using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA;
 using MDAUnitTests.Services.Contracts.Test;
 
 /*Vortal.CommonLibrary.Generator.CSharp.IResponseMessageContractGenerator*/

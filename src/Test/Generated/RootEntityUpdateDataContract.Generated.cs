@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace MDAUnitTests.Services.Contracts.Test.Generated
 {
@@ -19,8 +19,8 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
         /// <summary>
         /// Aggregation ids; a null list and an empty list may be read differently.
         /// </summary>
-        private Vortal.CommonLibrary.SOA.AggregationListDataContract _listAggregationIds;
-        private Vortal.CommonLibrary.SOA.AggregationListDataContract _listNullableAggregationIds;
+        private Fenlalio.CommonLibrary.SOA.AggregationListDataContract _listAggregationIds;
+        private Fenlalio.CommonLibrary.SOA.AggregationListDataContract _listNullableAggregationIds;
         /// <summary>
         /// Held by reference; the child is not copied when it is assigned.
         /// </summary>
@@ -78,7 +78,7 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
         }
         
         [DataMemberAttribute(IsRequired = false)]
-        public Vortal.CommonLibrary.SOA.AggregationListDataContract ListAggregationIds
+        public Fenlalio.CommonLibrary.SOA.AggregationListDataContract ListAggregationIds
         {
             get
             {
@@ -91,7 +91,7 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
         }
         
         [DataMemberAttribute(IsRequired = false)]
-        public Vortal.CommonLibrary.SOA.AggregationListDataContract ListNullableAggregationIds
+        public Fenlalio.CommonLibrary.SOA.AggregationListDataContract ListNullableAggregationIds
         {
             get
             {

@@ -1,7 +1,7 @@
 using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA;
 
 /*Vortal.CommonLibrary.Generator.CSharp.IRequestMessageContractGenerator*/
 namespace MDAUnitTests.Services.Contracts.Test.Generated

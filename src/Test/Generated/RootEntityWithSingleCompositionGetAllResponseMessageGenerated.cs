@@ -1,8 +1,8 @@
 namespace MDAUnitTests.Services.Contracts.Test.Generated
 {
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.SOA;
-    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.ExtensionUtils;
     using System;
     using System.Runtime.Serialization;
     using System.Runtime.Serialization.Json;
@@ -15,13 +15,13 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
     /// that existing clients expect.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute()]
-    public class RootEntityWithSingleCompositionGetAllResponseMessageGenerated : Vortal.CommonLibrary.SOA.ResponseMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject {
+    public class RootEntityWithSingleCompositionGetAllResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject {
         
         /// <summary>
         /// Stays null until the service assigns it, so callers should not assume an empty list is
         /// always present.
         /// </summary>
-        private Vortal.CommonLibrary.SOA.CustomListDataContract<RootEntityWithSingleCompositionDataContract> _queryResult;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<RootEntityWithSingleCompositionDataContract> _queryResult;
 
         /// <summary>
         /// The extension data is excluded from binary serialization and only carries unknown
@@ -31,7 +31,7 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
         private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
 
         [System.ServiceModel.MessageBodyMemberAttribute()]
-        public Vortal.CommonLibrary.SOA.CustomListDataContract<RootEntityWithSingleCompositionDataContract> QueryResult
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<RootEntityWithSingleCompositionDataContract> QueryResult
         {
             get
             {

@@ -1,8 +1,8 @@
 namespace MDAUnitTests.Services.Contracts.Test.Generated
 {
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.SOA;
-    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.ExtensionUtils;
     using System;
     using System.Runtime.Serialization;
     using System.Runtime.Serialization.Json;
@@ -14,7 +14,7 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
     /// the service sets no entity.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute()]
-    public class RootEntityWithSingleCompositionGetByIdResponseMessageGenerated : Vortal.CommonLibrary.SOA.ResponseMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject {
+    public class RootEntityWithSingleCompositionGetByIdResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject {
         
         /// <summary>
         /// Holds one entity rather than a list, unlike the get all response.

@@ -1,8 +1,8 @@
 namespace MDAUnitTests.Services.Contracts.Test.Generated
 {
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.SOA;
-    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.ExtensionUtils;
     using System;
     using System.Runtime.Serialization;
     
@@ -14,7 +14,7 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
     /// </summary>
     [Serializable()]
     [DataContract(Namespace="http://www.sample-vendor.example/mdaunittests/Test")]
-    public class RootEntityWithSingleCompositionUpdateDataContractGenerated : Vortal.CommonLibrary.SOA.EntityDataContract, global::System.Runtime.Serialization.IExtensibleDataObject
+    public class RootEntityWithSingleCompositionUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, global::System.Runtime.Serialization.IExtensibleDataObject
     {
 
         /// <summary>

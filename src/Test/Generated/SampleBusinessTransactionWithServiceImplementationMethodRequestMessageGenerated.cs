@@ -1,8 +1,8 @@
 namespace MDAUnitTests.Services.Contracts.Test.Generated
 {
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.SOA;
-    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.ExtensionUtils;
     using System;
     using System.Runtime.Serialization;
     using System.Runtime.Serialization.Json;
@@ -14,7 +14,7 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
     /// what the shared request base provides.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute()]
-    public class SampleBusinessTransactionWithServiceImplementationMethodRequestMessageGenerated : Vortal.CommonLibrary.SOA.RequestMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject {
+    public class SampleBusinessTransactionWithServiceImplementationMethodRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject {
         
         [global::System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;

@@ -1,8 +1,8 @@
 namespace MDAUnitTests.Services.Contracts.Test.Generated
 {
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.SOA;
-    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.ExtensionUtils;
     using System;
     using System.Runtime.Serialization;
     using System.Runtime.Serialization.Json;
@@ -14,7 +14,7 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
     /// separate body members.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute()]
-    public class SampleBusinessTransactionWithServiceImplementationMethodResponseMessageGenerated : Vortal.CommonLibrary.SOA.ResponseMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject {
+    public class SampleBusinessTransactionWithServiceImplementationMethodResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject {
         
         /// <summary>
         /// Null unless the service fills it. Callers should check before use.

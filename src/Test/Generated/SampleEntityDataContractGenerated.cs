@@ -1,10 +1,10 @@
 namespace MDAUnitTests.Services.Contracts.Test.Generated
 {
     using MDAUnitTests.Services.DataModel;
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.SOA;
-    using Vortal.CommonLibrary.SOA.Entity;
-    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.Entity;
+    using Fenlalio.CommonLibrary.SOA.ExtensionUtils;
     using System;
     using System.Runtime.Serialization;
     
@@ -16,7 +16,7 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
     /// </summary>
     [Serializable()]
     [DataContract(Namespace="http://www.sample-vendor.example/mdaunittests/Test")]
-    public class SampleEntityDataContractGenerated : Vortal.CommonLibrary.SOA.EntityDataContract, global::System.Runtime.Serialization.IExtensibleDataObject
+    public class SampleEntityDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, global::System.Runtime.Serialization.IExtensibleDataObject
     {
         
         private string _name;

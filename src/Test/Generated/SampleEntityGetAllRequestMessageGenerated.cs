@@ -1,8 +1,8 @@
 namespace MDAUnitTests.Services.Contracts.Test.Generated
 {
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.SOA;
-    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.ExtensionUtils;
     using System;
     using System.Runtime.Serialization;
     using System.Runtime.Serialization.Json;
@@ -13,7 +13,7 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
     /// Request to fetch every sample entity. Its only option is whether audit fields are included.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute()]
-    public class SampleEntityGetAllRequestMessageGenerated : Vortal.CommonLibrary.SOA.RequestMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject {
+    public class SampleEntityGetAllRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject {
         
         /// <summary>
         /// Null means the caller expressed no preference, which is different from false.

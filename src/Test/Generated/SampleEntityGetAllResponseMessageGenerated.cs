@@ -1,8 +1,8 @@
 namespace MDAUnitTests.Services.Contracts.Test.Generated
 {
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.SOA;
-    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.ExtensionUtils;
     using System;
     using System.Runtime.Serialization;
     using System.Runtime.Serialization.Json;
@@ -13,18 +13,18 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
     /// Response holding the full list of sample entities as one body member.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute()]
-    public class SampleEntityGetAllResponseMessageGenerated : Vortal.CommonLibrary.SOA.ResponseMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject {
+    public class SampleEntityGetAllResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject {
         
         /// <summary>
         /// Null until the service assigns it. Do not assume an empty list.
         /// </summary>
-        private Vortal.CommonLibrary.SOA.CustomListDataContract<SampleEntityDataContract> _queryResult;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<SampleEntityDataContract> _queryResult;
 
         [global::System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
 
         [System.ServiceModel.MessageBodyMemberAttribute()]
-        public Vortal.CommonLibrary.SOA.CustomListDataContract<SampleEntityDataContract> QueryResult
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<SampleEntityDataContract> QueryResult
         {
             get
             {

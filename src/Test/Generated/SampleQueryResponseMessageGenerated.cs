@@ -1,8 +1,8 @@
 namespace MDAUnitTests.Services.Contracts.Test.Generated
 {
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.SOA;
-    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.ExtensionUtils;
     using System;
     using System.Runtime.Serialization;
     using System.Runtime.Serialization.Json;
@@ -14,18 +14,18 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
     /// all response.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute()]
-    public class SampleQueryResponseMessageGenerated : Vortal.CommonLibrary.SOA.ResponseMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject {
+    public class SampleQueryResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject {
         
         /// <summary>
         /// Null unless the service assigns a list.
         /// </summary>
-        private Vortal.CommonLibrary.SOA.CustomListDataContract<SampleEntityDataContract> _queryResult;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<SampleEntityDataContract> _queryResult;
 
         [global::System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
 
         [System.ServiceModel.MessageBodyMemberAttribute()]
-        public Vortal.CommonLibrary.SOA.CustomListDataContract<SampleEntityDataContract> QueryResult
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<SampleEntityDataContract> QueryResult
         {
             get
             {

@@ -1,8 +1,8 @@
 namespace MDAUnitTests.Services.Contracts.Test.Generated
 {
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.SOA;
-    using Vortal.CommonLibrary.SOA.ExtensionUtils;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.ExtensionUtils;
     using System;
     using System.Runtime.Serialization;
     using System.Runtime.Serialization.Json;
@@ -13,7 +13,7 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
     /// Request for the single result query. It has no filter members, only the audit fields option.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute()]
-    public class SampleQuerySingleRequestMessageGenerated : Vortal.CommonLibrary.SOA.RequestMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject {
+    public class SampleQuerySingleRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract, global::System.Runtime.Serialization.IExtensibleDataObject {
         
         /// <summary>
         /// Nullable, so that no preference can be told apart from an explicit false.

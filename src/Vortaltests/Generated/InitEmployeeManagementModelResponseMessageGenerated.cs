@@ -1,9 +1,9 @@
 using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.Services.Contracts.Common;
-using Vortal.CommonLibrary.Services.Contracts.Querybuilder;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 
 namespace MDAUnitTests.Services.Contracts.Vortaltests.Generated
 {

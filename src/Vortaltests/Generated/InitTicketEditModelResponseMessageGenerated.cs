@@ -1,8 +1,8 @@
 using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace MDAUnitTests.Services.Contracts.Vortaltests.Generated
 {

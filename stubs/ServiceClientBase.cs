@@ -73,6 +73,7 @@ namespace Fenlalio.CommonLibrary.SOA
             get { return this._service ?? (this._service = this._factory.CreateChannel()); }
         }
 
+        /// <summary>Nothing is due before a call: the proxy opens itself on its first one.</summary>
         public void BeforeRequest(String operationName, object request)
         {
         }
@@ -88,6 +89,7 @@ namespace Fenlalio.CommonLibrary.SOA
             }
         }
 
+        /// <summary>Nothing is due after a call: the proxy stays open for the next one.</summary>
         public void AfterRequest(String operationName, object request)
         {
         }

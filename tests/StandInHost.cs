@@ -20,7 +20,7 @@ namespace MDAUnitTests.Services.Contracts.UnitTests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             Address = new EndpointAddress("http://127.0.0.1:" + port + "/" + typeof(TContract).Name);
-            _host.AddServiceEndpoint(typeof(TContract), new BasicHttpBinding(), Address.Uri);
+            _host.AddServiceEndpoint(typeof(TContract), Binding, Address.Uri);
             _host.Open();
         }
 

@@ -16,7 +16,7 @@ namespace MDAUnitTests.Services.Contracts.Test.Generated
 	/// </summary>
 	[Serializable]
 	[DataContract(Namespace = "http://schemas.example/mdaunittests/Test")]
-	public class GrandChildEntityCreateDataContractGenerated : EntityDataContract, IExtensibleDataObject
+	public partial class GrandChildEntityCreateDataContractGenerated : EntityDataContract, IExtensibleDataObject
 	{
 	 
 		#region Class members

@@ -8,7 +8,7 @@ namespace MDAUnitTests.Services.Contracts.Vortaltests.Generated
     /// RequestMessageDataContract goes on the wire.
     /// </summary>
     [MessageContract]
-    public class EmployeeSearchRequestMessageGenerated : RequestMessageDataContract
+    public partial class EmployeeSearchRequestMessageGenerated : RequestMessageDataContract
     {
         protected EmployeeSearchRequestMessageGenerated() : base() { }
 

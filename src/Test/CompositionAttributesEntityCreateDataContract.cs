@@ -9,7 +9,7 @@ namespace MDAUnitTests.Services.Contracts.Test
     /// </summary>
     [Serializable]
     [DataContract(Name="CompositionAttributesEntityCreate", Namespace="http://www.alnedex.pt/mdaunittests/Test")]
-    public class CompositionAttributesEntityCreateDataContract: MDAUnitTests.Services.Contracts.Test.Generated.CompositionAttributesEntityCreateDataContractGenerated
+    public partial class CompositionAttributesEntityCreateDataContract: MDAUnitTests.Services.Contracts.Test.Generated.CompositionAttributesEntityCreateDataContractGenerated
     {
         /// <summary>
         /// The serializer does not run this constructor on receipt. The
